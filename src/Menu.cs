@@ -3,6 +3,10 @@ using UnityEngine.UI;
 
 public partial class Menu : MonoBehaviour
 {
+    public GameObject[] food;
+    public Text price;
+    public GameObject[] Information;
+
     /// <summary>
     /// Each dish button hides every entry in food, then shows one by fixed index, so food must keep
     /// at least six entries in this order or the index throws at runtime.

@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class Objectrotation : MonoBehaviour
 {
+    private Touch touch;
+    private Quaternion rotationY;
+    private float rotationSpeedModifier;
+
     public Objectrotation()
     {
         rotationSpeedModifier = 0.1f;
