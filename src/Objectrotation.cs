@@ -4,12 +4,7 @@ public partial class Objectrotation : MonoBehaviour
 {
     private Touch touch;
     private Quaternion rotationY;
-    private float rotationSpeedModifier;
-
-    public Objectrotation()
-    {
-        rotationSpeedModifier = 0.1f;
-    }
+    private float rotationSpeedModifier = 0.1f;
 
     private void Update()
     {
