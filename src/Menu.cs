@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class Menu : MonoBehaviour
+public class Menu : MonoBehaviour
 {
     public GameObject[] food;
     public Text price;

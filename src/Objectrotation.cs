@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Objectrotation : MonoBehaviour
+public class Objectrotation : MonoBehaviour
 {
     private Touch touch;
     private Quaternion rotationY;
